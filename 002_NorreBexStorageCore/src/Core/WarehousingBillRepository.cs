@@ -1,6 +1,4 @@
 using System.Data.Common;
-using NorreBex.Utils;
-using NorreBex.Storage.Common.Model;
 
 namespace NorreBex.Storage.Core.Repository
 {

@@ -1,7 +1,5 @@
 using System.Data.OleDb;
 
-using NorreBex.Net;
-using NorreBex.Utils;
 
 namespace NorreBex.Storage.Core.Repository
 {

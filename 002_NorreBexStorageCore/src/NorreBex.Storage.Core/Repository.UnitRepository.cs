@@ -1,7 +1,5 @@
 using System.Data.Common;
 using System.Data.OleDb;
-using NorreBex.Net;
-using NorreBex.Utils;
 using NorreBex.Storage.Common;
 
 namespace NorreBex.Storage.Core.Repository

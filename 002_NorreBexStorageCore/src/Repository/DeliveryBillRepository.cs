@@ -1,10 +1,6 @@
 #region 引用命名空间
 
-using NorreBex.Data.Core;
 using NorreBex.Storage.Common;
-using NorreBex.Utils.Core;
-using NorreBex.Utils.Common;
-using NorreBex.Storage.Core.Invokers;
 
 #endregion
 

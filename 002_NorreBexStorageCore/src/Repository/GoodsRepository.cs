@@ -1,9 +1,5 @@
 using System.Data.OleDb;
-using NorreBex.Storage.Core.Data;
-using NorreBex.Storage.Core.Entity;
-using NorreBex.Storage.Core.Util;
 using NorreBex.Storage.Common.Entity;
-using NorreBex.Storage.Common.Util;
 
 namespace NorreBex.Storage.Core.Repository
 {

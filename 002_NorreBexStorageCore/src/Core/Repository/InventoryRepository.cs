@@ -1,10 +1,4 @@
-using NorreBex.Data;
 using NorreBex.Storage.Common;
-using NorreBex.Storage.Core.Entity;
-using NorreBex.Storage.Core.Repository.RepositoryHelper;
-using NorreBex.Storage.Core.Service;
-using NorreBex.Storage.Core.Service.Facade;
-using NorreBex.Utilities;
 
 namespace NorreBex.Storage.Core.Repository
 {

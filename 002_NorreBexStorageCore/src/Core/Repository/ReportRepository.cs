@@ -1,6 +1,3 @@
-using NorreBex.Storage.Common.Models;
-using NorreBex.Storage.Common.Helpers;
-using NorreBex.Storage.Common.Exceptions;
 
 namespace NorreBex.Storage.Core.Repository {
     public class ReportRepository {

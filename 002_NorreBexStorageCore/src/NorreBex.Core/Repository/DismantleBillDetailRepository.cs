@@ -1,9 +1,5 @@
 using System.Data.SqlClient;
-using NorreBex.Net;
-using NorreBex.Net.Data;
-using NorreBex.Net.DataAccess;
 using NorreBex.Storage.Common;
-using NorreBex.Utility;
 
 namespace NorreBex.Storage.Core.Repository {
     /// <summary>

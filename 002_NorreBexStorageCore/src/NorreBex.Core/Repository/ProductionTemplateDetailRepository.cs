@@ -1,9 +1,4 @@
-using NorreBex.Net;
-using NorreBex.Net.Data;
-using NorreBex.Net.DataAccess;
-using NorreBex.Net.Utility;
 using NorreBex.Storage.Common;
-using NorreBex.Utility;
 
 namespace NorreBex.Storage.Core.Repository {
     /// <summary>

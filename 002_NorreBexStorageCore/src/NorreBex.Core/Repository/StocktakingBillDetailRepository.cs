@@ -1,8 +1,4 @@
-using NorreBex.Net;
-using NorreBex.Net.Data;
-using NorreBex.Net.DataAccess;
 using NorreBex.Storage.Common;
-using NorreBex.Utility;
 
 namespace NorreBex.Storage.Core.Repository {
     /// <summary>

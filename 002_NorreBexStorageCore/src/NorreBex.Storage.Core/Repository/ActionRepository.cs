@@ -1,7 +1,5 @@
 using System.Data.OleDb;
 using NorreBex;
- using NorreBex.Net;
-using NorreBex.Common.DataValidate;
 
 namespace NorreBex.Storage.Core.Repository
 {

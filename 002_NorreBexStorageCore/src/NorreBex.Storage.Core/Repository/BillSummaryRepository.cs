@@ -1,7 +1,6 @@
 namespace NorreBex.Storage.Core.Repository
 {
     using System.Data.OleDb;
-    using NorreBex;
 
     internal class BillSummaryRepository
     {

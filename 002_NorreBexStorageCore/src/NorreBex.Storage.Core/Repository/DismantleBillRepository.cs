@@ -1,5 +1,3 @@
-using NorreBex.Net;
-using NorreBex.Storage.Common.Model;
 
 namespace NorreBex.Storage.Core.Repository
 {

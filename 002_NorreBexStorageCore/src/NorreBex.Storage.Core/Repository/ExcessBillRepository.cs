@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using NorreBex;
-using NorreBex.Net;
 
 namespace NorreBex.Storage.Core.Repository
 {

@@ -1,8 +1,6 @@
 namespace NorreBex.Storage.Core.Repository
 {
     using System.Data.OleDb;
-    using NorreBex;
-    using NorreBex.Storage.Common;
 
     internal class LossBillRepository
     {

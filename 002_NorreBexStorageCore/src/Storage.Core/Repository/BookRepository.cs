@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using NorreBex.Utils.Config;
-using NorreBex.Utils;
 using NorreBex.Storage.Common;
 
 namespace NorreBex.Storage.Core.Repository

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Runtime.CompilerServices;
 
-using NorreBex.Net;
 using NorreBex.Storage.Common;
 
 namespace NorreBex.Storage.Core.Repository

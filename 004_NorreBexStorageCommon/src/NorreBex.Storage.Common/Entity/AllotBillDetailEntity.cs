@@ -1,5 +1,4 @@
 using System;
-using NorreBex.Utils.Collections;
 
 namespace NorreBex.Storage.Common.Entity
 {
@@ -64,6 +63,7 @@ namespace NorreBex.Storage.Common.Entity
         public string Remark
         {
             get { return m_Remark; }
+            set { m_Remark = value;}
         }
         #endregion
 

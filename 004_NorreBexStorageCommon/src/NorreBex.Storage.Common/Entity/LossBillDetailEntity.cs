@@ -1,5 +1,4 @@
 using System;
-using NorreBex.Utils.Collections;
 
 namespace NorreBex.Storage.Common.Entity
 {

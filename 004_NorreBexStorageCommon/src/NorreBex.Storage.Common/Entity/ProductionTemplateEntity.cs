@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NorreBex.Utils.Collections;
 
 namespace NorreBex.Storage.Common.Entity
 {

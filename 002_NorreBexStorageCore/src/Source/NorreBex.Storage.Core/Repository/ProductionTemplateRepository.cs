@@ -1,9 +1,3 @@
-using NorreBex.Storage.Common.Business;
-using NorreBex.Storage.Common.DataElement;
-using NorreBex.Storage.Common.Query.Criteria;
-using NorreBex.Storage.Common.Utils;
-using NorreBex.Storage.Core.DAO;
-using NorreBex.Utils.Data;
 using System.Data.Common;
 using System.Runtime.CompilerServices;
 

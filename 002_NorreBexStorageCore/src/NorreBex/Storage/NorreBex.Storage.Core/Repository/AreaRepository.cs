@@ -1,7 +1,5 @@
 using System.Data.OleDb;
-using NorreBex.Net.Database.OleDb;
 using NorreBex.Storage;
-using NorreBex.Storage.Model.Base;
 
 namespace NorreBex.Storage.Core.Repository
 {

@@ -56,6 +56,10 @@ namespace NorreBex.Storage.Common.Entity
             {
                 return this._AreaCode;
             }
+            set
+            {
+                this._AreaCode = value;
+            }
         }
 
         /// <remarks />
@@ -65,6 +69,10 @@ namespace NorreBex.Storage.Common.Entity
             {
                 return this._AreaName;
             }
+            set
+            {
+                this._AreaName = value;
+            }
         }
 
         /// <remarks />
@@ -73,6 +81,10 @@ namespace NorreBex.Storage.Common.Entity
             get
             {
                 return this._Remark;
+            }
+            set
+            {
+                this._Remark = value;
             }
         }
 

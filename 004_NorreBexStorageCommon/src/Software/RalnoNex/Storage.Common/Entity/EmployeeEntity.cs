@@ -432,6 +432,10 @@ namespace NorreBex.Storage.Common.Entity
             {
                 return this._Gender;
             }
+            set
+            {
+                this._Gender = value;
+            }
         }
     }
 }

@@ -41,6 +41,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string Remark
                 {
                         get { return mRemark; }
+                        set { mRemark = value; }
                 }
 
                 public int UserID
@@ -52,16 +53,19 @@ namespace NorreBex.Storage.Common.Entity {
                 public string UserCode
                 {
                         get { return mUserCode; }
+                        set { mUserCode = value; }
                 }
 
                 public string UserName
                 {
                         get { return mUserName; }
+                        set { mUserName = value; }
                 }
 
                 public string Password
                 {
                         get { return mPassword; }
+                        set { mPassword = value; }
                 }
 
                 public bool Disable
@@ -154,6 +158,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string AdjustPriceBillNo
                 {
                         get { return mAdjustPriceBillNo; }
+                        set { mAdjustPriceBillNo = value; }
                 }
 
                 public DateTime AdjustPriceBillDate
@@ -201,6 +206,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string Summary
                 {
                         get { return mSummary; }
+                        set { mSummary = value; }
                 }
         }
 
@@ -761,6 +767,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string AssemblyBillNo
                 {
                         get { return mAssemblyBillNo; }
+                        set { mAssemblyBillNo = value; }
                 }
 
                 public DateTime AssemblyBillDate
@@ -814,6 +821,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string Summary
                 {
                         get { return mSummary; }
+                        set { mSummary = value; }
                 }
         }
 
@@ -881,6 +889,7 @@ namespace NorreBex.Storage.Common.Entity {
                 public string Remark
                 {
                         get { return mRemark; }
+                        set { mRemark = value; }
                 }
         }
 

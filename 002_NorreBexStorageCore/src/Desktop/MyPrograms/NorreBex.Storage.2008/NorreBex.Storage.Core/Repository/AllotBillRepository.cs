@@ -1,9 +1,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
-using NorreBex.Utils;
 using NorreBex.Storage.Common.Entity;
-using NorreBex.Storage.Common.Model;
-using NorreBex.Net.Database;
 
 namespace NorreBex.Storage.Core.Repository
 {
