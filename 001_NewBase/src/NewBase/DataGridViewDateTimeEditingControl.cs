@@ -39,6 +39,12 @@ namespace NorreBex.XCtrl
         public object EditingControlFormattedValue
         {
             get { return this.Text; }
+            set
+            {
+                DateTime date;
+                if (DateTime.TryParse(Convert.ToString(value), out date))
+                    this.Value = date;
+            }
         }
         /// <summary>
         /// Returns the current value of the editing control
@@ -78,7 +84,48 @@ namespace NorreBex.XCtrl
             get { return valueChanged; }
             set { valueChanged = value; }
         }
+
+        /// <summary>
+        /// 使用单元格的字体与颜色
+        /// </summary>
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            this.Font = dataGridViewCellStyle.Font;
+            this.CalendarForeColor = dataGridViewCellStyle.ForeColor;
+            this.CalendarMonthBackground = dataGridViewCellStyle.BackColor;
+        }
+
+        /// <summary>
+        /// 方向键、Home、End、PageUp、PageDown由日期控件自己处理，其余按表格的需要
+        /// </summary>
+        public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
+        {
+            switch (keyData & Keys.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Up:
+                case Keys.Down:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                case Keys.PageDown:
+                case Keys.PageUp:
+                    return true;
+                default:
+                    return !dataGridViewWantsInputKey;
+            }
+        }
         #endregion
+
+        /// <summary>
+        /// 标记值已改变，并通知表格当前单元格已修改
+        /// </summary>
+        protected void NotifyDataGridViewOfValueChange()
+        {
+            this.valueChanged = true;
+            if (this.dataGridView != null)
+                this.dataGridView.NotifyCurrentCellDirty(true);
+        }
     }
 
 }

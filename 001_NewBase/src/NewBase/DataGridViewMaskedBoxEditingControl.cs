@@ -40,6 +40,7 @@ namespace NorreBex.XCtrl
         public object EditingControlFormattedValue
         {
             get { return this.Text; }
+            set { this.Text = Convert.ToString(value); }
         }
         /// <summary>
         /// Returns the current value of the editing control
@@ -48,6 +49,15 @@ namespace NorreBex.XCtrl
         public virtual object GetEditingControlFormattedValue(System.Windows.Forms.DataGridViewDataErrorContexts context)
         {
             return this.Text;
+        }
+
+        /// <summary>
+        /// 进入编辑状态时按要求全选
+        /// </summary>
+        public void PrepareEditingControlForEdit(bool selectAll)
+        {
+            if (selectAll)
+                this.SelectAll();
         }
 
         /// <summary>
@@ -72,7 +82,44 @@ namespace NorreBex.XCtrl
             get { return valueChanged; }
             set { valueChanged = value; }
         }
+
+        /// <summary>
+        /// 使用单元格的字体与颜色
+        /// </summary>
+        public void ApplyCellStyleToEditingControl(DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            this.Font = dataGridViewCellStyle.Font;
+            this.ForeColor = dataGridViewCellStyle.ForeColor;
+            this.BackColor = dataGridViewCellStyle.BackColor;
+        }
+
+        /// <summary>
+        /// 左右方向键、Home、End由文本框自己处理，其余按表格的需要
+        /// </summary>
+        public bool EditingControlWantsInputKey(Keys keyData, bool dataGridViewWantsInputKey)
+        {
+            switch (keyData & Keys.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                    return true;
+                default:
+                    return !dataGridViewWantsInputKey;
+            }
+        }
         #endregion
+
+        /// <summary>
+        /// 标记值已改变，并通知表格当前单元格已修改
+        /// </summary>
+        protected void NotifyDataGridViewOfValueChange()
+        {
+            this.valueChanged = true;
+            if (this.dataGridView != null)
+                this.dataGridView.NotifyCurrentCellDirty(true);
+        }
 
     }
 

@@ -17,6 +17,29 @@ namespace NorreBex.XCtrl
         }
 
 
+        /// <summary>
+        /// 初始化编辑控件，并把编辑控件的KeyDown转给所在列
+        /// </summary>
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            editingDateGridView = this.DataGridView.EditingControl as DataGridViewNumberBoxEditingControl;
+            //Mono的DataGridViewTextBoxCell会把编辑控件换成它自己的文本框，故只在.NET下调用基类，初值由这里填入
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            editingDateGridView.EditingControlFormattedValue = initialFormattedValue;
+            parentColumn = this.OwningColumn as DataGridViewNumberBoxColumn;
+            editingDateGridView.KeyDown += editingDateGridView_KeyDown;
+        }
+
+        /// <summary>
+        /// 结束编辑时不再接收编辑控件的KeyDown
+        /// </summary>
+        public override void DetachEditingControl()
+        {
+            editingDateGridView.KeyDown -= editingDateGridView_KeyDown;
+            base.DetachEditingControl();
+        }
+
         private void editingDateGridView_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             parentColumn.dataGridViewNumberColumn_KeyDown(sender, e);

@@ -7,6 +7,11 @@ using System.Drawing;
 
 namespace NorreBex.XCtrl
 {
+    /// <summary>
+    /// 表格处理完按键后的事件
+    /// </summary>
+    public delegate void DataGridViewKeyPressEventHandler(object sender, KeyPressEventArgs e);
+
     public class XDataGridView : DataGridView
     {
         public event DataGridViewKeyPressEventHandler PostKeyPress;
@@ -34,7 +39,7 @@ namespace NorreBex.XCtrl
         /// <summary>
         /// 列结构树
         /// </summary>
-        TreeView[] colTreeView;
+        TreeView[] colTreeView = { new TreeView() };
         public TreeView[] ColumnTreeView
         {
             get { return colTreeView; }
@@ -70,12 +75,107 @@ namespace NorreBex.XCtrl
                 return;
             }
             base.OnScroll(e);
+            if (refreshAtHscroll)
+                this.Invalidate();
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (PostKeyPress != null)
+                PostKeyPress(this, e);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            //有列结构树时，列标题每层高CellHeight
+            if (ColumnTreeViewNode.Nodes.Count > 0)
+                this.ColumnHeadersHeight = cellHeight * (Leaves(ColumnTreeViewNode.Nodes).Max(n => n.Level) + 1);
+            base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// 列结构树中的叶节点（其Name为列名）
+        /// </summary>
+        IEnumerable<TreeNode> Leaves(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Nodes.Count == 0)
+                    yield return node;
+                foreach (TreeNode leaf in Leaves(node.Nodes))
+                    yield return leaf;
+            }
+        }
+
+        /// <summary>
+        /// 按列结构树分层绘制列标题：组标题跨其下各列只画一次，列自身的标题在最下一层
+        /// </summary>
+        void PaintColumnHeader(DataGridViewCellPaintingEventArgs e)
+        {
+            DataGridViewColumn column = this.Columns[e.ColumnIndex];
+            List<TreeNode> leaves = Leaves(ColumnTreeViewNode.Nodes).ToList();
+            int levels = leaves.Max(n => n.Level) + 1;
+            TreeNode leaf = leaves.FirstOrDefault(n => n.Name == column.Name);
+            Pen pen = new Pen(this.GridColor);
+            Brush brush = new SolidBrush(e.CellStyle.ForeColor);
+            StringFormat format = new StringFormat();
+            format.Alignment = StringAlignment.Center;
+            format.LineAlignment = StringAlignment.Center;
+            e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), e.CellBounds);
+            for (int level = 0; level < levels; level++)
+            {
+                Rectangle band = new Rectangle(e.CellBounds.X, e.CellBounds.Y + level * cellHeight, e.CellBounds.Width, cellHeight);
+                bool bottom = true, right = true;
+                if (level == levels - 1)
+                {
+                    e.Graphics.DrawString(column.HeaderText, e.CellStyle.Font, brush, band, format);
+                }
+                else if (leaf != null && level < leaf.Level)
+                {//组标题的区域跨其下所有可见列，本单元格只画落在自身的部分
+                    TreeNode group = leaf;
+                    while (group.Level > level)
+                        group = group.Parent;
+                    Rectangle span = band;
+                    foreach (TreeNode node in Leaves(group.Nodes))
+                    {
+                        DataGridViewColumn col = this.Columns[node.Name];
+                        if (col == null || col == column || !col.Visible)
+                            continue;
+                        if (col.DisplayIndex < column.DisplayIndex)
+                            span.X -= col.Width;
+                        else
+                            right = false;
+                        span.Width += col.Width;
+                    }
+                    System.Drawing.Drawing2D.GraphicsState state = e.Graphics.Save();
+                    e.Graphics.IntersectClip(band);
+                    e.Graphics.DrawString(group.Text, e.CellStyle.Font, brush, span, format);
+                    e.Graphics.Restore(state);
+                }
+                else
+                {
+                    bottom = false;
+                }
+                if (bottom)
+                    e.Graphics.DrawLine(pen, band.Left, band.Bottom - 1, band.Right - 1, band.Bottom - 1);
+                if (right)
+                    e.Graphics.DrawLine(pen, band.Right - 1, band.Top, band.Right - 1, band.Bottom - 1);
+            }
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             //在这里添加代码来实现列的合并（这里是清空空格相同的单元格重绘）
             e.PaintBackground(e.ClipBounds, false);
+
+            if (e.RowIndex == -1 && e.ColumnIndex >= 0 && ColumnTreeViewNode.Nodes.Count > 0)
+            {
+                PaintColumnHeader(e);
+                base.OnCellPainting(e);
+                e.Handled = true;
+                return;
+            }
 
             if (this.RowCount <= 0)
             {
@@ -173,25 +273,28 @@ namespace NorreBex.XCtrl
             {
                 e.Graphics.FillRectangle(
                     new SolidBrush(Color.GhostWhite),
-                    e.ClipBounds.X + ((e.ClipBounds.X > 10) ? 1 : 2),
-                    e.ClipBounds.Y + indexY,
-                    e.ClipBounds.Width - 1,
-                    e.ClipBounds.Height - (indexY == 10 ? 10 : 0));
+                    e.CellBounds.X + ((e.CellBounds.X > 10) ? 1 : 2),
+                    e.CellBounds.Y + indexY,
+                    e.CellBounds.Width - 1,
+                    e.CellBounds.Height - (indexY == 10 ? 10 : 0));
 
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                e.PaintContent(e.ClipBounds);
                 base.OnCellPainting(e);
+                e.Handled = true;
 
                 //超过一行画线区隔
                 if (indexY > 10)
                 {
-                    e.Graphics.DrawLine(new Pen(Color.LightBlue), e.ClipBounds.X, e.ClipBounds.Y + 10, e.ClipBounds.X + e.ClipBounds.Width, e.ClipBounds.Y + 10);
+                    e.Graphics.DrawLine(new Pen(Color.LightBlue), e.CellBounds.X, e.CellBounds.Y + 10, e.CellBounds.X + e.CellBounds.Width, e.CellBounds.Y + 10);
                 }
             }
             else if (!bLoc)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.ClipBounds.X, e.ClipBounds.Y, e.ClipBounds.Width, e.ClipBounds.Height);
+                e.Graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
                 base.OnCellPainting(e);
+                e.Handled = true;
             }
             else
             {
