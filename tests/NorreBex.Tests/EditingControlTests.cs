@@ -58,6 +58,7 @@ namespace NorreBex.Tests
         {
             var grid = Grid(new DataGridViewColumn(new MaskedCell()), "旧");
             var editor = (DataGridViewMaskedBoxEditingControl)grid.EditingControl;
+            Assert.True(editor.Focused);
             Assert.Equal("旧", editor.Text);
             editor.Text = "A-100";
             Assert.True(editor.EditingControlValueChanged);
@@ -70,6 +71,7 @@ namespace NorreBex.Tests
         {
             var grid = Grid(new DataGridViewNumberBoxColumn(), "1");
             Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("1", grid.EditingControl.Text);
             grid.EditingControl.Text = "-12.5";
             Assert.True(grid.EndEdit());
             Assert.Equal("-12.5", grid.Rows[0].Cells[0].Value);

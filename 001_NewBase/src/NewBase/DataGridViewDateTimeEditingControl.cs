@@ -60,6 +60,7 @@ namespace NorreBex.XCtrl
         /// </summary>
         public void PrepareEditingControlForEdit(bool selectAll)
         {
+            this.Focus();
         }
 
         /// <summary>

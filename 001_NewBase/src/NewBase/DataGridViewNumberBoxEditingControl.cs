@@ -66,10 +66,11 @@ namespace NorreBex.XCtrl
         }
 
         /// <summary>
-        /// 进入编辑状态时按要求全选
+        /// 进入编辑状态时取得焦点，并按要求全选
         /// </summary>
         public void PrepareEditingControlForEdit(bool selectAll)
         {
+            this.Focus();
             if (selectAll)
                 this.SelectAll();
         }
