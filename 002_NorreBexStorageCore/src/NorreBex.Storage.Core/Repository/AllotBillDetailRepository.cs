@@ -12,7 +12,7 @@ namespace NorreBex.Storage.Core.Repository
          /// 根据主键查询调拨单明细的SQL语句
          /// </summary>
         private const string SQL_SELECT_ALLOT_BILL_DETAIL_BY_ID = "SELECT * FROM VS_Business_AllotBillDetail " +
-                                                                  "WHERE AllotDetailID=@AllotDetailID";
+                                                                  "WHERE AllotBillDetailID=@AllotBillDetailID";
          
 
         /// <summary>
