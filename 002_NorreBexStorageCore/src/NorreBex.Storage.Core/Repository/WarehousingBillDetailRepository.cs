@@ -13,7 +13,7 @@ namespace NorreBex.Storage.Core.Repository
          /// 根据主键查询入库单明细SQL语句
          /// </summary>
         private const string SQL_SELECT_WAREHOUSING_BILL_DETAIL_BY_ID = "SELECT * FROM VS_Business_WarehousingBillDetail " +
-                                                                        "WHERE WarehousingDetailID=@WarehousingDetailID";
+                                                                        "WHERE WarehousingBillDetailID=@WarehousingBillDetailID";
  
 
         /// <summary>
