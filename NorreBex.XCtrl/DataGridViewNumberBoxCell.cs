@@ -9,7 +9,7 @@ namespace NorreBex.XCtrl
     public class DataGridViewNumberBoxCell : DataGridViewTextBoxCell
     {
         private DataGridViewColumn ownerColumn;
-        private DataGridViewNumberBoxEditingControl editingDateGridView;
+        private DataGridViewNumberBoxEditingControl editingNumberBox;
         private DataGridViewNumberBoxColumn parentColumn;
 
         public DataGridViewNumberBoxCell()
@@ -22,13 +22,13 @@ namespace NorreBex.XCtrl
         /// </summary>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            editingDateGridView = this.DataGridView.EditingControl as DataGridViewNumberBoxEditingControl;
+            editingNumberBox = this.DataGridView.EditingControl as DataGridViewNumberBoxEditingControl;
             //Mono的DataGridViewTextBoxCell会把编辑控件换成它自己的文本框，故只在.NET下调用基类，初值由这里填入
             if (Type.GetType("Mono.Runtime") == null)
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
-            editingDateGridView.EditingControlFormattedValue = initialFormattedValue;
+            editingNumberBox.EditingControlFormattedValue = initialFormattedValue;
             parentColumn = this.OwningColumn as DataGridViewNumberBoxColumn;
-            editingDateGridView.KeyDown += editingDateGridView_KeyDown;
+            editingNumberBox.KeyDown += editingNumberBox_KeyDown;
         }
 
         /// <summary>
@@ -36,11 +36,11 @@ namespace NorreBex.XCtrl
         /// </summary>
         public override void DetachEditingControl()
         {
-            editingDateGridView.KeyDown -= editingDateGridView_KeyDown;
+            editingNumberBox.KeyDown -= editingNumberBox_KeyDown;
             base.DetachEditingControl();
         }
 
-        private void editingDateGridView_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void editingNumberBox_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             parentColumn.dataGridViewNumberColumn_KeyDown(sender, e);
         }
