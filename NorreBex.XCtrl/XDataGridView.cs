@@ -122,7 +122,8 @@ namespace NorreBex.XCtrl
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
-            e.Graphics.FillRectangle(new SolidBrush(e.CellStyle.BackColor), e.CellBounds);
+            using (Brush back = new SolidBrush(e.CellStyle.BackColor))
+                e.Graphics.FillRectangle(back, e.CellBounds);
             for (int level = 0; level < levels; level++)
             {
                 Rectangle band = new Rectangle(e.CellBounds.X, e.CellBounds.Y + level * cellHeight, e.CellBounds.Width, cellHeight);
@@ -162,6 +163,9 @@ namespace NorreBex.XCtrl
                 if (right)
                     e.Graphics.DrawLine(pen, band.Right - 1, band.Top, band.Right - 1, band.Bottom - 1);
             }
+            pen.Dispose();
+            brush.Dispose();
+            format.Dispose();
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
@@ -272,7 +276,7 @@ namespace NorreBex.XCtrl
             if (bDraw)
             {
                 e.Graphics.FillRectangle(
-                    new SolidBrush(Color.GhostWhite),
+                    Brushes.GhostWhite,
                     e.CellBounds.X + ((e.CellBounds.X > 10) ? 1 : 2),
                     e.CellBounds.Y + indexY,
                     e.CellBounds.Width - 1,
@@ -286,12 +290,12 @@ namespace NorreBex.XCtrl
                 //超过一行画线区隔
                 if (indexY > 10)
                 {
-                    e.Graphics.DrawLine(new Pen(Color.LightBlue), e.CellBounds.X, e.CellBounds.Y + 10, e.CellBounds.X + e.CellBounds.Width, e.CellBounds.Y + 10);
+                    e.Graphics.DrawLine(Pens.LightBlue, e.CellBounds.X, e.CellBounds.Y + 10, e.CellBounds.X + e.CellBounds.Width, e.CellBounds.Y + 10);
                 }
             }
             else if (!bLoc)
             {
-                e.Graphics.FillRectangle(new SolidBrush(Color.GhostWhite), e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
+                e.Graphics.FillRectangle(Brushes.GhostWhite, e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, e.CellBounds.Height);
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
                 base.OnCellPainting(e);
                 e.Handled = true;
